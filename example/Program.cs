@@ -1,0 +1,11 @@
+using System;
+using Splatools.lang;
+
+namespace Splatools.Example {
+    internal static class Program {
+        private static void Main() {
+            Console.WriteLine($"Spanish: {es.damageCalculatorPage} | {es.gearDatabasePage} | {es.calculate}");
+            Console.WriteLine($"French:  {fr.damageCalculatorPage} | {fr.gearDatabasePage} | {fr.calculate}");
+        }
+    }
+}
