@@ -5,6 +5,8 @@ namespace Splatools.Example {
     internal static class Program {
         private static void Main() {
             Console.WriteLine($"Spanish: {es.damageCalculatorPage} | {es.gearDatabasePage} | {es.calculate}");
+            Console.WriteLine($"English: {ResourceStrings.damageCalculatorPage} | {ResourceStrings.gdb_fav_gear}");
+            Console.WriteLine($"Italian: {LocalizedStrings.damageCalculatorPage} | {LocalizedStrings.calculate}");
             Console.WriteLine($"French:  {fr.damageCalculatorPage} | {fr.gearDatabasePage} | {fr.calculate}");
         }
     }
