@@ -12,6 +12,7 @@ namespace Splatools.Tests {
             { typeof(fr), nameof(fr.cVlf), "Couleur d'utilisation (Junk)" },
             { typeof(ResourceStrings), nameof(ResourceStrings.SubWeapon), "Sub weapon" },
             { typeof(LocalizedStrings), nameof(LocalizedStrings.calculate), "Calcola" },
+            { typeof(LocalizedStrings), nameof(LocalizedStrings.marktime), "Tempo di marcatura" },
             { typeof(enus_data), nameof(enus_data.Shot_Short_00), "Sploosh-o-matic" },
             { typeof(jp_data), nameof(jp_data.Shot_Short_00), "ボールドマーカー" },
         };
