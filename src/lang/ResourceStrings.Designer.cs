@@ -113,7 +113,7 @@ namespace Splatools.lang {
             }
         }
         
-        internal static string ChargePointLabel {
+        internal static string cPnt {
             get {
                 return ResourceManager.GetString("cPnt", resourceCulture);
             }
@@ -125,13 +125,13 @@ namespace Splatools.lang {
             }
         }
         
-        internal static string ChargeCompareLabel {
+        internal static string cVgl {
             get {
                 return ResourceManager.GetString("cVgl", resourceCulture);
             }
         }
         
-        internal static string ChargeLifeLabel {
+        internal static string cVlf {
             get {
                 return ResourceManager.GetString("cVlf", resourceCulture);
             }
