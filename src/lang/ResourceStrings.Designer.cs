@@ -353,7 +353,7 @@ namespace Splatools.lang {
             }
         }
         
-        internal static string RandomNumberGenerator {
+        internal static string rng {
             get {
                 return ResourceManager.GetString("rng", resourceCulture);
             }
@@ -401,7 +401,7 @@ namespace Splatools.lang {
             }
         }
         
-        internal static string SplatStageEstimate {
+        internal static string ss_est {
             get {
                 return ResourceManager.GetString("ss_est", resourceCulture);
             }
@@ -431,7 +431,7 @@ namespace Splatools.lang {
             }
         }
         
-        internal static string SubWeapon {
+        internal static string sub {
             get {
                 return ResourceManager.GetString("sub", resourceCulture);
             }

@@ -10,7 +10,7 @@ namespace Splatools.Tests {
         public static TheoryData<Type, string, string> Tables => new TheoryData<Type, string, string> {
             { typeof(es), nameof(es.calculate), "Calcular" },
             { typeof(fr), nameof(fr.cVlf), "Couleur d'utilisation (Junk)" },
-            { typeof(ResourceStrings), nameof(ResourceStrings.SubWeapon), "Sub weapon" },
+            { typeof(ResourceStrings), nameof(ResourceStrings.sub), "Sub weapon" },
             { typeof(LocalizedStrings), nameof(LocalizedStrings.calculate), "Calcola" },
             { typeof(LocalizedStrings), nameof(LocalizedStrings.marktime), "Tempo di marcatura" },
             { typeof(enus_data), nameof(enus_data.Shot_Short_00), "Sploosh-o-matic" },
